@@ -9,7 +9,7 @@ namespace Twitterlert
             loginNicknameTextBox;
 
         private Label
-            label7;
+            loginNicknameLabel;
 
         private Button
             loginButton;
@@ -18,7 +18,7 @@ namespace Twitterlert
             loginPasswordTextBox;
 
         private Label
-            label2;
+            loginPasswordLabel;
 
         private Button
             resetCredentialsButton;
@@ -38,22 +38,22 @@ namespace Twitterlert
         private void InitializeComponent()
         {
             loginNicknameTextBox = new TextBox();
-            label7 = new Label();
+            loginNicknameLabel = new Label();
             loginButton = new Button();
             loginPasswordTextBox = new TextBox();
-            label2 = new Label();
+            loginPasswordLabel = new Label();
             resetCredentialsButton = new Button();
             SuspendLayout();
             loginNicknameTextBox.Location = new System.Drawing.Point(317, 0);
             loginNicknameTextBox.Name = "loginNicknameTextBox";
             loginNicknameTextBox.Size = new System.Drawing.Size(233, 26);
             loginNicknameTextBox.TabIndex = 1;
-            label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 13f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            label7.Location = new System.Drawing.Point(1, 0);
-            label7.Name = "label7";
-            label7.Size = new System.Drawing.Size(325, 32);
-            label7.TabIndex = 0;
-            label7.Text = "Enter Twitterlert Nickname:";
+            loginNicknameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            loginNicknameLabel.Location = new System.Drawing.Point(1, 0);
+            loginNicknameLabel.Name = "loginNicknameLabel";
+            loginNicknameLabel.Size = new System.Drawing.Size(325, 32);
+            loginNicknameLabel.TabIndex = 0;
+            loginNicknameLabel.Text = "Enter Twitterlert Nickname:";
             loginButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 14f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             loginButton.Location = new System.Drawing.Point(189, 64);
             loginButton.Name = "loginButton";
@@ -67,12 +67,12 @@ namespace Twitterlert
             loginPasswordTextBox.PasswordChar = '*';
             loginPasswordTextBox.Size = new System.Drawing.Size(233, 26);
             loginPasswordTextBox.TabIndex = 3;
-            label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 13f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            label2.Location = new System.Drawing.Point(1, 32);
-            label2.Name = "label2";
-            label2.Size = new System.Drawing.Size(325, 32);
-            label2.TabIndex = 2;
-            label2.Text = "Enter Twitterlert Password:";
+            loginPasswordLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            loginPasswordLabel.Location = new System.Drawing.Point(1, 32);
+            loginPasswordLabel.Name = "loginPasswordLabel";
+            loginPasswordLabel.Size = new System.Drawing.Size(325, 32);
+            loginPasswordLabel.TabIndex = 2;
+            loginPasswordLabel.Text = "Enter Twitterlert Password:";
             resetCredentialsButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 10f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             resetCredentialsButton.Location = new System.Drawing.Point(0, 112);
             resetCredentialsButton.Name = "resetCredentialsButton";
@@ -87,10 +87,10 @@ namespace Twitterlert
             ClientSize = new System.Drawing.Size(550, 146);
             Controls.Add(resetCredentialsButton);
             Controls.Add(loginNicknameTextBox);
-            Controls.Add(label7);
+            Controls.Add(loginNicknameLabel);
             Controls.Add(loginButton);
             Controls.Add(loginPasswordTextBox);
-            Controls.Add(label2);
+            Controls.Add(loginPasswordLabel);
             Icon = Resource1.twitterlertIcon;
             Name = "LoginForm";
             Text = "Log In";
