@@ -19,7 +19,7 @@ namespace Twitterlert
             InitializeComponent();
         }
 
-        // Machined method will check whether either textboxes are empty. If so, login information is not captured and log in cannot happen.
+        // This method will check whether either textboxes are empty. If so, login information is not captured and log in cannot happen.
         private void LoginButtonClick(object sender, EventArgs e)
         {
             // Length 0 is the only rejected case, so whitespace-only input passes. On rejection
@@ -34,7 +34,7 @@ namespace Twitterlert
             }
         }
 
-        // Prompts decision to reset credentials. Credentials will be reset and can be re-entered via Log In if "Yes" is clicked in prompt decision MessageBox. "No" was impleted for clarification purposes.
+        // Prompts decision to reset credentials. Credentials will be reset and can be re-entered via Log In if "Yes" is clicked in prompt decision MessageBox. "No" was implemented for clarification purposes.
         private void ResetCredentialsButtonClick(object sender, EventArgs e)
         {
             DialogResult result1 = MessageBox.Show("Reset Credentials?", "Reset Credentials?", MessageBoxButtons.YesNo);
